@@ -41,6 +41,9 @@ namespace cyvoTia.Example
 
             var found = (IphDataEntity_Tree) tree.FindFromUserReference(item);
             Console.WriteLine("found by user reference: " + found.Text);
+
+            var row = new phGantRowListXClass().FindRowFromY(25);
+            Console.WriteLine("row at y = 25: " + row.TreeNode.Text);
         }
     }
 }

@@ -5,6 +5,7 @@ namespace cyvoTia.StandIn
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
 
     public class DataEntity : IphDataEntity
     {
@@ -61,7 +62,7 @@ namespace cyvoTia.StandIn
 
         public DateTime Start { get; set; }
         public DateTime Stop { get; set; }
-        public IGantRow Row => null;
+        public IGantRow Row => owner == null ? null : GantRow.All.FirstOrDefault(r => r.Holds(owner));
         public TxTimeStyle Style { get; set; }
         public uint Color { get; set; }
         public int FixedSize { get; set; }
@@ -97,6 +98,7 @@ namespace cyvoTia.StandIn
     public class TreeNode : DataEntity, phDataEntity_TreeX, phDataEntity_GridTreeNodeX, IphDataEntity_Tree
     {
         internal TreeList children;
+        private GantRow row;
 
         public string Text { get; set; }
         public int ImageIndex { get; set; }
@@ -107,9 +109,17 @@ namespace cyvoTia.StandIn
         public bool FontItalic { get; set; }
         public bool FontStrikeOut { get; set; }
         public bool FontUnderline { get; set; }
-        public IGantRow GantRow => null;
+        public IGantRow GantRow => row ?? (row = new GantRow(this));
 
         internal override IComparable SortKey => Text;
+
+        internal IEnumerable<TreeNode> Ancestors()
+        {
+            for (var node = (owner as TreeList)?.parent; node != null; node = (node.owner as TreeList)?.parent)
+            {
+                yield return node;
+            }
+        }
 
         public IphDataList_Tree SubDataList() => children ?? (children = new TreeList(this));
 

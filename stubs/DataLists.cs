@@ -78,13 +78,21 @@ namespace cyvoTia.StandIn
         }
     }
 
+    /// <summary>
+    /// A tree list that is no node's SubDataList is a top list of the chart that GantRowList shows.
+    /// </summary>
     public class TreeList : DataList, phDataList_GridTreeX
     {
+        internal static readonly List<TreeList> Top = new List<TreeList>();
         internal readonly TreeNode parent;
 
         public TreeList(TreeNode theParent)
         {
             parent = theParent;
+            if (theParent == null)
+            {
+                Top.Add(this);
+            }
         }
 
         protected override DataEntity Make() => new TreeNode();

@@ -27,6 +27,8 @@ namespace cyvoTia.StandIn
             { typeof(phDataEntity_SchemaTimeXClass).GUID, () => new SchemaTime() },
             { typeof(phDataEntity_SchemaColumnXClass).GUID, () => new SchemaColumn() },
             { typeof(phDataEntity_LinkXClass).GUID, () => new Link() },
+            { typeof(phGantRowXClass).GUID, () => new GantRow(null) },
+            { typeof(phGantRowListXClass).GUID, () => new GantRowList() },
         };
 
         private static CreateInstance factory;

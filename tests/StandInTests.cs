@@ -1,3 +1,7 @@
+// The component is single-threaded, and the row list shows every top tree list of the process,
+// so no two tests run at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace cyvoTia.Tests
 {
     using cyvoTia.StandIn;
