@@ -44,6 +44,13 @@ namespace cyvoTia.Example
 
             var row = new phGantRowListXClass().FindRowFromY(25);
             Console.WriteLine("row at y = 25: " + row.TreeNode.Text);
+
+            var schema = new SchemaControl();
+            var events = new IphSchemaXEvents_EventProvider(schema);
+            events.OnHeaderFromColumn += (int theColumnIndex, ref string theHeader) => theHeader = "Column " + theColumnIndex;
+            string header = "?";
+            schema.Raise(e => e.OnHeaderFromColumn(2, ref header));
+            Console.WriteLine("raised OnHeaderFromColumn(2); the handler answered: " + header);
         }
     }
 }
