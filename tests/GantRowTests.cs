@@ -8,7 +8,13 @@ namespace cyvoTia.Tests
 
     public class GantRowTests : StandInTests
     {
-        private readonly phGantRowListXClass rows = new phGantRowListXClass();
+        private readonly phGantRowListXClass rows;
+
+        // Made in the constructor, after the base class has registered the stand-in.
+        public GantRowTests()
+        {
+            rows = new phGantRowListXClass();
+        }
 
         private List<IGantRow> LastVisibleRows(int theCount)
         {
