@@ -50,6 +50,8 @@ namespace cyvoTia.StandIn
     {
         private readonly List<(string Text, int X, int Y, int Style)> texts = new List<(string, int, int, int)>();
 
+        public IReadOnlyList<(string Text, int X, int Y, int Style)> Texts => texts;
+
         public void AddText(string theText, int X, int Y, int Style)
         {
             texts.Add((theText, X, Y, Style));

@@ -1,6 +1,8 @@
 namespace cyvoTia.Tests
 {
     using System;
+    using System.Runtime.InteropServices;
+    using cyvoTia.StandIn;
     using Xunit;
 
     public class EntityTests : StandInTests
@@ -48,7 +50,10 @@ namespace cyvoTia.Tests
         public void SchemaTimeItemsColumnsAndLinksGoIntoTheirLists()
         {
             var time = new phDataEntity_SchemaTimeXClass();
-            time.AddText("Shift", 1, 2, -1);
+            time.AddText("Shift", 1, 2);
+            ((IphDataEntity_SchemaTime) time).AddText("Break", 3, 4);
+            var standIn = (SchemaTime) Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(time));
+            Assert.Equal(new[] { ("Shift", 1, 2, -1), ("Break", 3, 4, -1) }, standIn.Texts);
             var schema = new phDataList_SchemaXClass();
             time.ChangeOwner(schema, 0);
             Assert.Equal(1, schema.Count());

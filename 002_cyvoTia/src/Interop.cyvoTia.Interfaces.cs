@@ -237,7 +237,7 @@ namespace cyvoTia
     {
         [DispId(1)] void DoInfoPush();
         [DispId(264)] void ChangeOwner([In, MarshalAs(UnmanagedType.Interface)] IphDataList theNewOwner, [In] int theIndex);
-        [DispId(26)] void AddText([In, MarshalAs(UnmanagedType.BStr)] string theText, [In] int X, [In] int Y, [In, DefaultParameterValue(-1)] int Style);
+        [DispId(26)] void AddText([In, MarshalAs(UnmanagedType.BStr)] string theText, [In] int X, [In] int Y, [In, Optional, DefaultParameterValue(-1)] int Style);
     }
 
     /// <summary>

@@ -344,7 +344,7 @@ namespace cyvoTia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(26)]
-        public virtual extern void AddText([In] [MarshalAs(UnmanagedType.BStr)] string theText, [In] int X, [In] int Y, [In] [DefaultParameterValue(-1)] int Style);
+        public virtual extern void AddText([In] [MarshalAs(UnmanagedType.BStr)] string theText, [In] int X, [In] int Y, [In] [Optional] [DefaultParameterValue(-1)] int Style);
     }
 
     /// <summary>
