@@ -61,7 +61,7 @@ namespace cyvoTia.StandIn
         /// A wrapper object made with `new` that reaches a stand-in member without a COM call (Mono
         /// hands the stand-in's own objects back to the caller) is turned into the stand-in object behind it.
         /// </summary>
-        internal static T Own<T>(T theObject) where T : class
+        public static T Own<T>(T theObject) where T : class
         {
             if (theObject == null || !Marshal.IsComObject(theObject))
             {

@@ -1,7 +1,6 @@
 namespace cyvoTia.Tests
 {
     using System;
-    using System.Runtime.InteropServices;
     using cyvoTia.StandIn;
     using Xunit;
 
@@ -52,7 +51,7 @@ namespace cyvoTia.Tests
             var time = new phDataEntity_SchemaTimeXClass();
             time.AddText("Shift", 1, 2);
             ((IphDataEntity_SchemaTime) time).AddText("Break", 3, 4);
-            var standIn = (SchemaTime) Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(time));
+            var standIn = (SchemaTime) StandInFactory.Own<object>(time);
             Assert.Equal(new[] { ("Shift", 1, 2, -1), ("Break", 3, 4, -1) }, standIn.Texts);
             var schema = new phDataList_SchemaXClass();
             time.ChangeOwner(schema, 0);
