@@ -5,11 +5,11 @@ namespace cyvoTia
 
     /// <summary>
     /// COM coclass wrapper for a two-level list: each entry is a whole IphDataList, while selection
-    /// and the find methods return single IphDataEntity items. TypeLibType 0x10 and ClassInterface
-    /// 0 mean no class interface is generated, so callers go through the listed interfaces and
-    /// every call is dispatched into the native component by its DispId.
+    /// and the find methods return single IphDataEntity items. TypeLibTypeFlags.FHidden and
+    /// ClassInterfaceType.None mean no class interface is generated, so callers go through the
+    /// listed interfaces and every call is dispatched into the native component by its DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), ClassInterface((short) 0), Guid("D463B709-6814-11D3-9ECD-A259D4000000")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("D463B709-6814-11D3-9ECD-A259D4000000")]
     public class phDataList2LevClass : IphDataList2lev, phDataList2Lev
     {
         /// <summary>
@@ -58,7 +58,7 @@ namespace cyvoTia
     /// Three-level list: its entries are two-level lists, so Add, IndexOf and Remove take
     /// phDataList2Lev, yet the find methods still return single entities.
     /// </summary>
-    [TypeLibType((short) 0x10), ClassInterface((short) 0), Guid("08A27611-68F5-11D3-9ECE-06EA2E000000"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("08A27611-68F5-11D3-9ECE-06EA2E000000"), ComImport]
     public class phDataList3LevClass : IphDataList3lev, phDataList3Lev
     {
         /// <summary>
@@ -92,7 +92,7 @@ namespace cyvoTia
     /// Column list for the schema; besides the common list members it adds column layout calls
     /// whose DispIds lie in the 0x60020000 range given by the type library.
     /// </summary>
-    [Guid("A6DDB7CE-BB81-11D3-AD7B-0008C743FEE5"), TypeLibType((short) 0x10), ClassInterface((short) 0), ComImport]
+    [Guid("A6DDB7CE-BB81-11D3-AD7B-0008C743FEE5"), TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), ComImport]
     public class phDataListColumnsXClass : IphSchemaColumns, phDataListColumnsX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -151,7 +151,7 @@ namespace cyvoTia
     /// serve IphDataList2, while the explicit implementations below serve callers that hold the
     /// older IphDataList interface.
     /// </summary>
-    [TypeLibType((short) 0x10), Guid("2CA41BF5-027F-11D4-9F76-E8FDF4000000"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden), Guid("2CA41BF5-027F-11D4-9F76-E8FDF4000000"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class phDataListXClass : IphDataList2, phDataListX, IphDataList
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -226,7 +226,7 @@ namespace cyvoTia
     /// Row list for the Gantt chart, exposing the common list members with the same DispIds as
     /// phDataListXClass but without Move and Insert.
     /// </summary>
-    [Guid("A6DDB7C6-BB81-11D3-AD7B-0008C743FEE5"), ClassInterface((short) 0), TypeLibType((short) 0x10), ComImport]
+    [Guid("A6DDB7C6-BB81-11D3-AD7B-0008C743FEE5"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), ComImport]
     public class phDataList_GantRowXClass : IphDataList_GantRow, phDataList_GantRowX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
